@@ -1,0 +1,23 @@
+using System;
+using System.Runtime.CompilerServices;
+
+namespace Get_ProxyScrape
+{
+    internal class Help
+    {
+        public static string time = DateTime.Now.ToString("MM-dd-HH_mm");
+        public static object SyncRoot;
+        public static Random Rand = new Random();
+
+        public static string getProxy()
+        {
+            return Convert.ToString(ProxyState.Proxies[Rand.Next(0, ProxyState.Proxies.Count)]);
+        }
+
+        static Help()
+        {
+            SyncRoot = RuntimeHelpers.GetObjectValue(new object());
+            Rand = new Random();
+        }
+    }
+}
