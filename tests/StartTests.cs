@@ -31,9 +31,9 @@ namespace Tests
                     for (int i = 0; i < 60 && window == ""; i++)
                     {
                         Thread.Sleep(500);
-                        window = Xdotool("search --name ^Form1$").Split('\n')[0].Trim();
+                        window = Xdotool("search --onlyvisible --name ^Form1$").Split('\n')[0].Trim();
                     }
-                    Assert.True(window != "", program.HasExited ? program.StandardError.ReadToEnd() : "running");
+                    Assert.True(window != "", program.HasExited ? program.StandardError.ReadToEnd() : "no window");
                     Thread.Sleep(1000);
                     // "X=..", "Y=..", "WIDTH=..", "HEIGHT=.." from the real, scaled window.
                     int[] geometry = Xdotool("getwindowgeometry --shell " + window).Split('\n')
