@@ -93,28 +93,28 @@ namespace Get_ProxyScrape
             int num;
             if (Operators.CompareString(ComboBox1.Text, "HTTP(s)", false) == 0)
             {
-                string str = httpRequest.Get("https://api.proxyscrape.com/v2/?request=getproxies&protocol=http&timeout=10000&country=all&ssl=all&anonymity=all").ToString();
+                string str = httpRequest.Get(Help.api + "/v2/?request=getproxies&protocol=http&timeout=10000&country=all&ssl=all&anonymity=all").ToString();
                 TextBox1.Text = str;
                 File.AppendAllText("HTTP(s) [" + Help.time + "].txt", TextBox1.Text + "\r\n");
             }
       
             if (Operators.CompareString(ComboBox1.Text, "SOCKS4", false) == 0)
             {
-                string str = httpRequest.Get("https://api.proxyscrape.com/v2/?request=getproxies&protocol=socks4&timeout=10000&country=all").ToString();
+                string str = httpRequest.Get(Help.api + "/v2/?request=getproxies&protocol=socks4&timeout=10000&country=all").ToString();
                 TextBox1.Text = str;
                 File.AppendAllText("SOCKS4 [" + Help.time + "].txt", TextBox1.Text + "\r\n");
             }
 
             if (Operators.CompareString(ComboBox1.Text, "SOCKS5", false) == 0)
             {
-                string str = httpRequest.Get("https://api.proxyscrape.com/v2/?request=getproxies&protocol=socks5&timeout=10000&country=all").ToString();
+                string str = httpRequest.Get(Help.api + "/v2/?request=getproxies&protocol=socks5&timeout=10000&country=all").ToString();
                 TextBox1.Text = str;
                 File.AppendAllText("SOCKS5 [" + Help.time + "].txt", TextBox1.Text + "\r\n");
             }
 
             if (Operators.CompareString(ComboBox1.Text, "HTTP(s) | SSL: True", false) == 0)
             {
-                string str = httpRequest.Get("https://api.proxyscrape.com/v2/?request=getproxies&protocol=http&timeout=10000&country=all&ssl=yes&anonymity=all&simplified=true").ToString();
+                string str = httpRequest.Get(Help.api + "/v2/?request=getproxies&protocol=http&timeout=10000&country=all&ssl=yes&anonymity=all&simplified=true").ToString();
                 TextBox1.Text = str;
                 File.AppendAllText("HTTP(s) - SSL: True [" + Help.time + "].txt", TextBox1.Text + "\r\n");
             }

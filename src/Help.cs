@@ -6,6 +6,7 @@ namespace Get_ProxyScrape
     internal class Help
     {
         public static string time = DateTime.Now.ToString("MM-dd-HH_mm");
+        public static string api = Environment.GetEnvironmentVariable("PROXYSCRAPE_API") ?? "https://api.proxyscrape.com";
         public static object SyncRoot;
         public static Random Rand = new Random();
 
