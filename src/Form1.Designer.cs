@@ -116,10 +116,10 @@ namespace Get_ProxyScrape
             {
                 string str = httpRequest.Get(Help.api + "/v2/?request=getproxies&protocol=http&timeout=10000&country=all&ssl=yes&anonymity=all&simplified=true").ToString();
                 TextBox1.Text = str;
-                File.AppendAllText("HTTP(s) - SSL: True [" + Help.time + "].txt", TextBox1.Text + "\r\n");
+                File.AppendAllText("HTTP(s) - SSL True [" + Help.time + "].txt", TextBox1.Text + "\r\n");
             }
 
-            num = checked(TextBox1.Lines.Count() + 1);
+            num = TextBox1.Lines.Count(line => line.Length > 0);
             Label1.Text = num.ToString();
             RG1.Value = Conversions.ToInteger(Label1.Text);
         }

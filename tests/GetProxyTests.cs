@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
@@ -76,9 +75,8 @@ namespace Tests
                 const string list = "198.51.100.1:1080\r\n198.51.100.2:4145\r\n198.51.100.3:4153\r\n";
                 Assert.Equal(list, form.TextBox1.Text);
                 Assert.Equal(list + "\r\n" + list + "\r\n", File.ReadAllText("SOCKS4 [" + Help.time + "].txt"));
-                string count = (form.TextBox1.Lines.Count() + 1).ToString();
-                Assert.Equal(count, form.Label1.Text);
-                Assert.Equal(count, form.RG1.Value.ToString());
+                Assert.Equal("3", form.Label1.Text);
+                Assert.Equal(3, form.RG1.Value);
             }
         }
 
@@ -89,7 +87,7 @@ namespace Tests
             {
                 const string list = "203.0.113.1:8080\r\n203.0.113.4:8888\r\n";
                 Assert.Equal(list, form.TextBox1.Text);
-                Assert.Equal(list + "\r\n", File.ReadAllText("HTTP(s) - SSL: True [" + Help.time + "].txt"));
+                Assert.Equal(list + "\r\n", File.ReadAllText("HTTP(s) - SSL True [" + Help.time + "].txt"));
             }
         }
 
