@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Tests
 {
-    // Starts the API stand-in on loopback once, points Help at it and gives the program a working folder of its own.
+    // Starts the API stand-in on loopback once and points Help at it.
     public class ApiFixture : IDisposable
     {
         private readonly Process api;
@@ -46,6 +46,7 @@ namespace Tests
 
     public class GetProxyTests : IClassFixture<ApiFixture>, IDisposable
     {
+        // Gives each test a working folder of its own.
         public GetProxyTests()
         {
             Environment.CurrentDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
