@@ -90,37 +90,31 @@ namespace Get_ProxyScrape
             httpRequest.UserAgent = xNet.Http.ChromeUserAgent();
             httpRequest.Cookies = new xNet.CookieDictionary(false);
       
-            int num;
             if (Operators.CompareString(ComboBox1.Text, "HTTP(s)", false) == 0)
             {
-                string str = httpRequest.Get(Help.api + "/v2/?request=getproxies&protocol=http&timeout=10000&country=all&ssl=all&anonymity=all").ToString();
-                TextBox1.Text = str;
+                TextBox1.Text = httpRequest.Get(Help.api + "/v2/?request=getproxies&protocol=http&timeout=10000&country=all&ssl=all&anonymity=all").ToString();
                 File.AppendAllText("HTTP(s) [" + Help.time + "].txt", TextBox1.Text + "\r\n");
             }
       
             if (Operators.CompareString(ComboBox1.Text, "SOCKS4", false) == 0)
             {
-                string str = httpRequest.Get(Help.api + "/v2/?request=getproxies&protocol=socks4&timeout=10000&country=all").ToString();
-                TextBox1.Text = str;
+                TextBox1.Text = httpRequest.Get(Help.api + "/v2/?request=getproxies&protocol=socks4&timeout=10000&country=all").ToString();
                 File.AppendAllText("SOCKS4 [" + Help.time + "].txt", TextBox1.Text + "\r\n");
             }
 
             if (Operators.CompareString(ComboBox1.Text, "SOCKS5", false) == 0)
             {
-                string str = httpRequest.Get(Help.api + "/v2/?request=getproxies&protocol=socks5&timeout=10000&country=all").ToString();
-                TextBox1.Text = str;
+                TextBox1.Text = httpRequest.Get(Help.api + "/v2/?request=getproxies&protocol=socks5&timeout=10000&country=all").ToString();
                 File.AppendAllText("SOCKS5 [" + Help.time + "].txt", TextBox1.Text + "\r\n");
             }
 
             if (Operators.CompareString(ComboBox1.Text, "HTTP(s) | SSL: True", false) == 0)
             {
-                string str = httpRequest.Get(Help.api + "/v2/?request=getproxies&protocol=http&timeout=10000&country=all&ssl=yes&anonymity=all&simplified=true").ToString();
-                TextBox1.Text = str;
+                TextBox1.Text = httpRequest.Get(Help.api + "/v2/?request=getproxies&protocol=http&timeout=10000&country=all&ssl=yes&anonymity=all&simplified=true").ToString();
                 File.AppendAllText("HTTP(s) - SSL True [" + Help.time + "].txt", TextBox1.Text + "\r\n");
             }
 
-            num = TextBox1.Lines.Count(line => line.Length > 0);
-            Label1.Text = num.ToString();
+            Label1.Text = TextBox1.Lines.Count(line => line.Length > 0).ToString();
             RG1.Value = Conversions.ToInteger(Label1.Text);
         }
 
