@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 
 namespace Get_ProxyScrape
 {
@@ -12,13 +11,12 @@ namespace Get_ProxyScrape
 
         public static string getProxy()
         {
-            return Convert.ToString(ProxyState.Proxies[Rand.Next(0, ProxyState.Proxies.Count)]);
+            return ProxyState.Proxies[Rand.Next(0, ProxyState.Proxies.Count)];
         }
 
         static Help()
         {
-            SyncRoot = RuntimeHelpers.GetObjectValue(new object());
-            Rand = new Random();
+            SyncRoot = new object();
         }
     }
 }
